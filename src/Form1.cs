@@ -202,8 +202,9 @@ namespace UUConverter
 					// Two metres give 2 × 52.5 = 105 world units.
 					decimal decimal1 = new decimal(num1 * 52.5);
 					// Value must stay within 0 and the Maximum of 524288, or the assignment
-					// throws; 10000 metres gives 525000 and fails.
-					this.textUnrealUnits.Value = decimal1;
+					// throws, so a larger result such as 10000 metres (525000) is held to the
+					// Maximum, as the field does with a typed value.
+					this.textUnrealUnits.Value = global::System.Math.Min(decimal1, this.textUnrealUnits.Maximum);
 				}
 				else
 				{
@@ -217,7 +218,7 @@ namespace UUConverter
 						if (this.comboUnits.Text == "Inches (in)")
 						{
 							decimal decimal3 = new decimal(num1 * 1.3);
-							this.textUnrealUnits.Value = decimal3;
+							this.textUnrealUnits.Value = global::System.Math.Min(decimal3, this.textUnrealUnits.Maximum);
 						}
 						else
 						{
@@ -226,7 +227,7 @@ namespace UUConverter
 							if (this.comboUnits.Text == "Feet (ft)")
 							{
 								decimal decimal4 = new decimal(num1 * 16.0);
-								this.textUnrealUnits.Value = decimal4;
+								this.textUnrealUnits.Value = global::System.Math.Min(decimal4, this.textUnrealUnits.Maximum);
 							}
 						}
 					}
@@ -245,7 +246,7 @@ namespace UUConverter
 					if (this.comboUnits.Text == "Centimetres (cm)")
 					{
 						decimal decimal6 = new decimal(num2 / 0.525);
-						this.textValue.Value = decimal6;
+						this.textValue.Value = global::System.Math.Min(decimal6, this.textValue.Maximum);
 					}
 					else
 					{

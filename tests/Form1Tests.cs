@@ -37,6 +37,10 @@ namespace UUConverter.Tests
 			global::NUnit.Framework.Assert.AreEqual(1.05m, this.Convert("textValue", 2m, "Centimetres (cm)", "textUnrealUnits"));
 			global::NUnit.Framework.Assert.AreEqual(2.6m, this.Convert("textValue", 2m, "Inches (in)", "textUnrealUnits"));
 			global::NUnit.Framework.Assert.AreEqual(32m, this.Convert("textValue", 2m, "Feet (ft)", "textUnrealUnits"));
+			// A result above the Maximum of 524288 is held to it.
+			global::NUnit.Framework.Assert.AreEqual(524288m, this.Convert("textValue", 10000m, "Metres (m)", "textUnrealUnits"));
+			global::NUnit.Framework.Assert.AreEqual(524288m, this.Convert("textValue", 500000m, "Inches (in)", "textUnrealUnits"));
+			global::NUnit.Framework.Assert.AreEqual(524288m, this.Convert("textValue", 40000m, "Feet (ft)", "textUnrealUnits"));
 		}
 
 		[global::NUnit.Framework.Test]
@@ -46,6 +50,7 @@ namespace UUConverter.Tests
 			global::NUnit.Framework.Assert.AreEqual(2m, this.Convert("textUnrealUnits", 1.05m, "Centimetres (cm)", "textValue"));
 			global::NUnit.Framework.Assert.AreEqual(2m, this.Convert("textUnrealUnits", 2.6m, "Inches (in)", "textValue"));
 			global::NUnit.Framework.Assert.AreEqual(2m, this.Convert("textUnrealUnits", 32m, "Feet (ft)", "textValue"));
+			global::NUnit.Framework.Assert.AreEqual(524288m, this.Convert("textUnrealUnits", 300000m, "Centimetres (cm)", "textValue"));
 		}
 
 		[global::NUnit.Framework.Test]
