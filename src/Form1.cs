@@ -21,7 +21,6 @@ namespace UUConverter
 		private global::System.ComponentModel.Container components;
 
 		public Form1()
-		: base()
 		{
 			// If InitializeComponent throws, the half-built form is disposed before the exception
 			// leaves.
@@ -42,10 +41,9 @@ namespace UUConverter
 
 		private void DisposeComponents()
 		{
-			global::System.ComponentModel.Container container1 = this.components;
-			if (container1 != null)
+			if (this.components != null)
 			{
-				((global::System.IDisposable)container1).Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -270,7 +268,7 @@ namespace UUConverter
 			}
 		}
 
-		protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
