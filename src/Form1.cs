@@ -194,29 +194,26 @@ namespace UUConverter
 			// other value converts world units back into the chosen unit.
 			if (global::UUConverter.Module1.LastFocused == 0)
 			{
-				double num1 = (double)this.textValue.Value;
+				double length = (double)this.textValue.Value;
 				if (this.comboUnits.Text == "Metres (m)")
 				{
 					// Two metres give 2 × 52.5 = 105 world units.
-					decimal decimal1 = new decimal(num1 * 52.5);
 					// Value must stay within 0 and the Maximum of 524288, or the assignment
 					// throws, so a larger result such as 10000 metres (525000) is held to the
 					// Maximum, as the field does with a typed value.
-					this.textUnrealUnits.Value = global::System.Math.Min(decimal1, this.textUnrealUnits.Maximum);
+					this.textUnrealUnits.Value = global::System.Math.Min(new decimal(length * 52.5), this.textUnrealUnits.Maximum);
 				}
 				else
 				{
 					if (this.comboUnits.Text == "Centimetres (cm)")
 					{
-						decimal decimal2 = new decimal(num1 * 0.525);
-						this.textUnrealUnits.Value = decimal2;
+						this.textUnrealUnits.Value = new decimal(length * 0.525);
 					}
 					else
 					{
 						if (this.comboUnits.Text == "Inches (in)")
 						{
-							decimal decimal3 = new decimal(num1 * 1.3);
-							this.textUnrealUnits.Value = global::System.Math.Min(decimal3, this.textUnrealUnits.Maximum);
+							this.textUnrealUnits.Value = global::System.Math.Min(new decimal(length * 1.3), this.textUnrealUnits.Maximum);
 						}
 						else
 						{
@@ -224,8 +221,7 @@ namespace UUConverter
 							// leaves the other field unchanged.
 							if (this.comboUnits.Text == "Feet (ft)")
 							{
-								decimal decimal4 = new decimal(num1 * 16.0);
-								this.textUnrealUnits.Value = global::System.Math.Min(decimal4, this.textUnrealUnits.Maximum);
+								this.textUnrealUnits.Value = global::System.Math.Min(new decimal(length * 16.0), this.textUnrealUnits.Maximum);
 							}
 						}
 					}
@@ -233,25 +229,22 @@ namespace UUConverter
 			}
 			else
 			{
-				double num2 = (double)this.textUnrealUnits.Value;
+				double unrealUnits = (double)this.textUnrealUnits.Value;
 				if (this.comboUnits.Text == "Metres (m)")
 				{
-					decimal decimal5 = new decimal(num2 / 52.5);
-					this.textValue.Value = decimal5;
+					this.textValue.Value = new decimal(unrealUnits / 52.5);
 				}
 				else
 				{
 					if (this.comboUnits.Text == "Centimetres (cm)")
 					{
-						decimal decimal6 = new decimal(num2 / 0.525);
-						this.textValue.Value = global::System.Math.Min(decimal6, this.textValue.Maximum);
+						this.textValue.Value = global::System.Math.Min(new decimal(unrealUnits / 0.525), this.textValue.Maximum);
 					}
 					else
 					{
 						if (this.comboUnits.Text == "Inches (in)")
 						{
-							decimal decimal7 = new decimal(num2 / 1.3);
-							this.textValue.Value = decimal7;
+							this.textValue.Value = new decimal(unrealUnits / 1.3);
 						}
 						else
 						{
@@ -259,8 +252,7 @@ namespace UUConverter
 							{
 								// 0.0625 is 1/16, the inverse of the feet factor, so 32 units give
 								// 2 feet.
-								decimal decimal8 = new decimal(num2 * 0.0625);
-								this.textValue.Value = decimal8;
+								this.textValue.Value = new decimal(unrealUnits * 0.0625);
 							}
 						}
 					}
